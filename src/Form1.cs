@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace WindowsFormsApplication1
@@ -15,14 +16,21 @@ namespace WindowsFormsApplication1
 
         private void caculate_Click(object sender, EventArgs e)
         {
-            // Turning time is size × visibility × weather plus 1.5, rounded to one decimal; e.g.
-            // 1.25 × 1.2 × 1.5 + 1.5 = 3.75.
-            double threshold = Math.Round((double.Parse(sizeBox.Text) * double.Parse(visibilityBox.Text) * double.Parse(weatherBox.Text)) + 1.5, 1);
-            // Oncoming time is distance over speed; e.g. 50 m / 15 m/s = 3.3 s.
-            double distance = Math.Round(double.Parse(distanceBox.Text) / double.Parse(speedBox.Text), 1);
-            result1Box.Text = threshold.ToString();
-            result2Box.Text = distance.ToString();
-            durationBox.Text = (distance - threshold).ToString();
+            try
+            {
+                // Turning time is size × visibility × weather plus 1.5, rounded to one decimal; e.g.
+                // 1.25 × 1.2 × 1.5 + 1.5 = 3.75.
+                double threshold = Math.Round((double.Parse(sizeBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture) * double.Parse(visibilityBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture) * double.Parse(weatherBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture)) + 1.5, 1);
+                // Oncoming time is distance over speed; e.g. 50 m / 15 m/s = 3.3 s.
+                double distance = Math.Round(double.Parse(distanceBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture) / double.Parse(speedBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture), 1);
+                result1Box.Text = threshold.ToString();
+                result2Box.Text = distance.ToString();
+                durationBox.Text = (distance - threshold).ToString();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Pick or type a number in each box, with a dot as the decimal point.");
+            }
 
 
         }
