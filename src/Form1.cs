@@ -22,10 +22,10 @@ namespace WindowsFormsApplication1
                 // 1.25 × 1.2 × 1.5 + 1.5 = 3.75.
                 double threshold = Math.Round((double.Parse(sizeBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture) * double.Parse(visibilityBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture) * double.Parse(weatherBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture)) + 1.5, 1);
                 // Oncoming time is distance over speed; e.g. 50 m / 15 m/s = 3.3 s.
-                double distance = Math.Round(double.Parse(distanceBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture) / double.Parse(speedBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture), 1);
+                double oncomingTime = Math.Round(double.Parse(distanceBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture) / double.Parse(speedBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture), 1);
                 result1Box.Text = threshold.ToString();
-                result2Box.Text = distance.ToString();
-                durationBox.Text = (distance - threshold).ToString();
+                result2Box.Text = oncomingTime.ToString();
+                durationBox.Text = (oncomingTime - threshold).ToString();
             }
             catch (FormatException)
             {
